@@ -34,8 +34,7 @@ internal class CompBioferritePipeExtractor : ThingComp
 
     public float GetBioferrite(Building_BioferriteHarvester harvester)
     {
-        var result = harvester.containedBioferrite;
-        return result;
+        return harvester.containedBioferrite;
     }
 
     public bool DeleteBioferrite(Building_BioferriteHarvester harvester, float amount)
